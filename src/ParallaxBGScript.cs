@@ -40,5 +40,10 @@ namespace DalsaVia
             myRenderer.sharedMaterial.SetTextureOffset("_MainTex", offsetVector);
 
         }
+
+        void OnDisable()
+        {
+            myRenderer?.sharedMaterial.SetTextureOffset("_MainTex", originalOffset);
+        }
     }
 }
